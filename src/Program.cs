@@ -1,0 +1,10 @@
+namespace FlexTFTP
+{
+    static class Program
+    {
+        static void Main()
+        {
+            new CommandLineControl().ShowHelp();
+        }
+    }
+}
